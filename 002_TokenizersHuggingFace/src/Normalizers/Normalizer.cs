@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using Google.Protobuf;
 using Tokenizers.HuggingFace.Decoders;
 using Tokenizers.HuggingFace.Internal;
+using Tokenizers.HuggingFace.Internal.ForeignFunctions;
 using Tokenizers.HuggingFace.Internal.Normalizers;
 using Tokenizers.HuggingFace.PipelineString;
 
@@ -20,7 +21,7 @@ namespace Tokenizers.HuggingFace.Normalizers
         /// native normalizer is built.
         /// </summary>
         internal Normalizer(NormalizerWrapper param) =>
-            InstancePtr = ForeignFunctions.CreateNewArgsResult<NormalizerWrapper>(
+            InstancePtr = CreateNewArgsResult<NormalizerWrapper>(
                 NormalizersForeignFunctions.new_normalizer_wrapper,
                 param);
 
@@ -34,7 +35,7 @@ namespace Tokenizers.HuggingFace.Normalizers
             // A zero handle means no native instance exists. Throwing here keeps a null pointer
             // from reaching native code.
             if (InstancePtr == IntPtr.Zero) throw new ObjectDisposedException(nameof(Normalizer));
-            ForeignFunctions.MethodArgsResult<NormalizeParams>(NormalizersForeignFunctions.normalize, InstancePtr,
+            MethodArgsResult<NormalizeParams>(NormalizersForeignFunctions.normalize, InstancePtr,
                 new NormalizeParams { PipelineString = pipelineString.InstancePtr });
         }
 
@@ -243,7 +244,7 @@ namespace Tokenizers.HuggingFace.Normalizers
         public Sequence(IEnumerable<Normalizer> normalizers)
             : base(new NormalizerWrapper
             {
-                Sequence = ForeignFunctions.ToSequence(normalizers)
+                Sequence = normalizers.ToSequence()
             })
         {
             // The children are passed to native code by address and also kept here, so that

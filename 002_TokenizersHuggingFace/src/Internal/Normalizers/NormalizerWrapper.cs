@@ -206,8 +206,8 @@ namespace Tokenizers.HuggingFace.Internal.Normalizers {
     public const int SequenceFieldNumber = 9;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Tokenizers.HuggingFace.Internal.Normalizers.Sequence Sequence {
-      get { return paramsCase_ == ParamsOneofCase.Sequence ? (global::Tokenizers.HuggingFace.Internal.Normalizers.Sequence) params_ : null; }
+    public global::Tokenizers.HuggingFace.Internal.Sequence Sequence {
+      get { return paramsCase_ == ParamsOneofCase.Sequence ? (global::Tokenizers.HuggingFace.Internal.Sequence) params_ : null; }
       set {
         params_ = value;
         paramsCase_ = value == null ? ParamsOneofCase.None : ParamsOneofCase.Sequence;
@@ -580,7 +580,7 @@ namespace Tokenizers.HuggingFace.Internal.Normalizers {
           break;
         case ParamsOneofCase.Sequence:
           if (Sequence == null) {
-            Sequence = new global::Tokenizers.HuggingFace.Internal.Normalizers.Sequence();
+            Sequence = new global::Tokenizers.HuggingFace.Internal.Sequence();
           }
           Sequence.MergeFrom(other.Sequence);
           break;
@@ -725,7 +725,7 @@ namespace Tokenizers.HuggingFace.Internal.Normalizers {
             break;
           }
           case 74: {
-            global::Tokenizers.HuggingFace.Internal.Normalizers.Sequence subBuilder = new global::Tokenizers.HuggingFace.Internal.Normalizers.Sequence();
+            global::Tokenizers.HuggingFace.Internal.Sequence subBuilder = new global::Tokenizers.HuggingFace.Internal.Sequence();
             if (paramsCase_ == ParamsOneofCase.Sequence) {
               subBuilder.MergeFrom(Sequence);
             }

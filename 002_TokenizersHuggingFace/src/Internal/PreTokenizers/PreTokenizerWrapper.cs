@@ -178,8 +178,8 @@ namespace Tokenizers.HuggingFace.Internal.PreTokenizers {
     public const int SequenceFieldNumber = 7;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Tokenizers.HuggingFace.Internal.PreTokenizers.Sequence Sequence {
-      get { return paramsCase_ == ParamsOneofCase.Sequence ? (global::Tokenizers.HuggingFace.Internal.PreTokenizers.Sequence) params_ : null; }
+    public global::Tokenizers.HuggingFace.Internal.Sequence Sequence {
+      get { return paramsCase_ == ParamsOneofCase.Sequence ? (global::Tokenizers.HuggingFace.Internal.Sequence) params_ : null; }
       set {
         params_ = value;
         paramsCase_ = value == null ? ParamsOneofCase.None : ParamsOneofCase.Sequence;
@@ -520,7 +520,7 @@ namespace Tokenizers.HuggingFace.Internal.PreTokenizers {
           break;
         case ParamsOneofCase.Sequence:
           if (Sequence == null) {
-            Sequence = new global::Tokenizers.HuggingFace.Internal.PreTokenizers.Sequence();
+            Sequence = new global::Tokenizers.HuggingFace.Internal.Sequence();
           }
           Sequence.MergeFrom(other.Sequence);
           break;
@@ -651,7 +651,7 @@ namespace Tokenizers.HuggingFace.Internal.PreTokenizers {
             break;
           }
           case 58: {
-            global::Tokenizers.HuggingFace.Internal.PreTokenizers.Sequence subBuilder = new global::Tokenizers.HuggingFace.Internal.PreTokenizers.Sequence();
+            global::Tokenizers.HuggingFace.Internal.Sequence subBuilder = new global::Tokenizers.HuggingFace.Internal.Sequence();
             if (paramsCase_ == ParamsOneofCase.Sequence) {
               subBuilder.MergeFrom(Sequence);
             }
