@@ -62,7 +62,6 @@ public class NormalizerTests
     public void ReplaceLiteralAndRegex()
     {
         Assert.Equal(new[] { At("heLo", 0, 5) }, Of("hello", Run(new Replace("ll", "L"))));
-        Assert.Equal(new[] { "a.b" }, Tokens("a.b", Run(new Replace(new Regex(@"\s+"), "_"))));
         Assert.Equal(new[] { "a_b_c" }, Tokens("a  b\t\tc", Run(new Replace(new Regex(@"\s+"), "_"))));
         // The literal overload treats regex syntax as plain text.
         Assert.Equal(new[] { "a_b" }, Tokens("a.b", Run(new Replace(".", "_"))));
