@@ -90,9 +90,9 @@ impl PreTokenizer {
         let mut pieces = Vec::new();
         for (index, text) in splits.into_iter().enumerate() {
             pieces.extend(match self {
-                PreTokenizer::Bert => split(text, per_char(|c| c.is_whitespace()), Removed, false)
+                PreTokenizer::Bert => split(&text, per_char(&text, |c| c.is_whitespace()), Removed, false)
                     .into_iter()
-                    .flat_map(|piece| split(piece, per_char(is_punctuation), Isolated, false))
+                    .flat_map(|piece| split(&piece, per_char(&piece, is_punctuation), Isolated, false))
                     .collect(),
                 PreTokenizer::ByteLevel { add_prefix_space, split: pattern } => {
                     let text = if *add_prefix_space && text.first().map_or(false, |(c, _)| *c != ' ') {
@@ -103,7 +103,7 @@ impl PreTokenizer {
                     let pieces = match pattern {
                         Some(pattern) => {
                             let matches = pattern.find(&text)?;
-                            split(text, matches, Removed, true)
+                            split(&text, matches, Removed, true)
                         }
                         None => vec![text],
                     };
@@ -120,27 +120,25 @@ impl PreTokenizer {
                         text = replace_ranges(text, vec![(0, 0, replacement.to_string())]);
                     }
                     if *split_text {
-                        let matches = per_char(|c| c == *replacement)(&text);
-                        split(text, matches, MergedWithNext, false)
+                        split(&text, per_char(&text, |c| c == *replacement), MergedWithNext, false)
                     } else {
                         vec![text]
                     }
                 }
                 PreTokenizer::Whitespace(pattern) => {
                     let matches = pattern.find(&text)?;
-                    split(text, matches, Removed, true)
+                    split(&text, matches, Removed, true)
                 }
-                PreTokenizer::WhitespaceSplit => split(text, per_char(|c| c.is_whitespace()), Removed, false),
-                PreTokenizer::Delimiter(delimiter) => split(text, per_char(|c| c == *delimiter), Removed, false),
+                PreTokenizer::WhitespaceSplit => split(&text, per_char(&text, |c| c.is_whitespace()), Removed, false),
+                PreTokenizer::Delimiter(delimiter) => split(&text, per_char(&text, |c| c == *delimiter), Removed, false),
                 PreTokenizer::Split { pattern, behavior, invert } => {
                     let matches = pattern.find(&text)?;
-                    split(text, matches, *behavior, *invert)
+                    split(&text, matches, *behavior, *invert)
                 }
-                PreTokenizer::Punctuation(behavior) => split(text, per_char(is_punctuation), *behavior, false),
-                PreTokenizer::Digits { individual: true } => split(text, per_char(|c| c.is_numeric()), Isolated, false),
+                PreTokenizer::Punctuation(behavior) => split(&text, per_char(&text, is_punctuation), *behavior, false),
+                PreTokenizer::Digits { individual: true } => split(&text, per_char(&text, |c| c.is_numeric()), Isolated, false),
                 PreTokenizer::Digits { individual: false } => {
-                    let matches = runs(&text, |c| c.is_numeric());
-                    split(text, matches, Isolated, false)
+                    split(&text, runs(&text, |c| c.is_numeric()), Isolated, false)
                 }
                 PreTokenizer::UnicodeScripts => by_script(text),
                 PreTokenizer::FixedLength(length) => text.chunks(*length).map(|c| c.to_vec()).collect(),
@@ -156,8 +154,8 @@ fn is_punctuation(c: char) -> bool {
 }
 
 /// The chars for which `f` holds, each as a match of its own.
-fn per_char(f: impl Fn(char) -> bool) -> impl Fn(&Text) -> Vec<(usize, usize)> {
-    move |text| text.iter().enumerate().filter(|(_, (c, _))| f(*c)).map(|(i, _)| (i, i + 1)).collect()
+fn per_char(text: &Text, f: impl Fn(char) -> bool) -> Vec<(usize, usize)> {
+    text.iter().enumerate().filter(|(_, (c, _))| f(*c)).map(|(i, _)| (i, i + 1)).collect()
 }
 
 /// The runs of chars for which `f` holds, each as one match.
@@ -176,9 +174,8 @@ fn runs(text: &Text, f: impl Fn(char) -> bool) -> Vec<(usize, usize)> {
 
 /// Cuts `text` at the char ranges `matches`, which are the delimiters (with `invert`, the text
 /// between them is), and handles the delimiters as `behavior` says.
-fn split(text: Text, matches: impl IntoSplit, behavior: SplitDelimiterBehavior, invert: bool) -> Vec<Text> {
+fn split(text: &Text, matches: Vec<(usize, usize)>, behavior: SplitDelimiterBehavior, invert: bool) -> Vec<Text> {
     use SplitDelimiterBehavior::*;
-    let matches = matches.into_matches(&text);
     // The text in order, as (start, end, is a delimiter), with no empty part.
     let mut parts = Vec::new();
     let mut at = 0;
@@ -230,23 +227,6 @@ fn split(text: Text, matches: impl IntoSplit, behavior: SplitDelimiterBehavior, 
     }
     pieces.extend(pending);
     pieces.into_iter().map(|(s, e)| text[s..e].to_vec()).collect()
-}
-
-/// Matches given as they are, or found by a function of the text.
-trait IntoSplit {
-    fn into_matches(self, text: &Text) -> Vec<(usize, usize)>;
-}
-
-impl IntoSplit for Vec<(usize, usize)> {
-    fn into_matches(self, _: &Text) -> Vec<(usize, usize)> {
-        self
-    }
-}
-
-impl<F: Fn(&Text) -> Vec<(usize, usize)>> IntoSplit for F {
-    fn into_matches(self, text: &Text) -> Vec<(usize, usize)> {
-        self(text)
-    }
 }
 
 /// Splits where the script changes. Chars of no particular script (Common, Inherited) never
