@@ -108,5 +108,10 @@ public class NormalizerTests
         Assert.Equal("abc", text.GetSplits(OffsetReferential.Original, OffsetType.Char, false).Single().Item1);
         Assert.Throws<ObjectDisposedException>(() => sequence.Normalize(text));
         Assert.All(sequence.Normalizers, step => Assert.Throws<ObjectDisposedException>(() => step.Normalize(text)));
+
+        // A lazy projection is read once: Dispose releases the steps the sequence was built from.
+        var projected = new Sequence(new[] { "a", "b" }.Select(prefix => (Normalizer)new Prepend(prefix)));
+        projected.Dispose();
+        Assert.All(projected.Normalizers, step => Assert.Throws<ObjectDisposedException>(() => step.Normalize(text)));
     }
 }

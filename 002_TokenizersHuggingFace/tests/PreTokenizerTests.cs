@@ -130,5 +130,10 @@ public class PreTokenizerTests
         Assert.Equal(new[] { "a", "1", "2" }, text.GetSplits(OffsetReferential.Original, OffsetType.Char, false).Select(s => s.Item1));
         Assert.Throws<ObjectDisposedException>(() => sequence.PreTokenize(text));
         Assert.All(sequence.PreTokenizers, step => Assert.Throws<ObjectDisposedException>(() => step.PreTokenize(text)));
+
+        // A lazy projection is read once: Dispose releases the steps the sequence was built from.
+        var projected = new Squence(new[] { true, false }.Select(individual => (PreTokenizer)new Digits(individual)));
+        projected.Dispose();
+        Assert.All(projected.PreTokenizers, step => Assert.Throws<ObjectDisposedException>(() => step.PreTokenize(text)));
     }
 }

@@ -244,7 +244,7 @@ namespace Tokenizers.HuggingFace.Normalizers
         public Sequence(IEnumerable<Normalizer> normalizers)
             : base(new NormalizerWrapper
             {
-                Sequence = normalizers.ToSequence()
+                Sequence = (normalizers = normalizers.ToArray()).ToSequence()
             })
         {
             // The children are passed to native code by address and also kept here, so that
@@ -254,8 +254,8 @@ namespace Tokenizers.HuggingFace.Normalizers
 
         /// <summary>
         /// The sequence owns its children: disposing it disposes every normalizer it was given, so
-        /// none of them should be used afterward. The enumerable is read again here, so it must
-        /// yield the same instances that were passed to ToSequence.
+        /// none of them should be used afterward. The enumerable was read once, at construction,
+        /// so these are the same instances that were passed to ToSequence.
         /// </summary>
         internal override void Dispose(bool disposing)
         {

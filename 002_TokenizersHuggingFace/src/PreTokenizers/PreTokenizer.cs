@@ -210,15 +210,15 @@ public class Squence : PreTokenizer
 
 
     /// <summary>
-    /// The whole list is serialized at construction, so later changes to the enumerable do not
-    /// reach the native sequence, yet Dispose enumerates it again.
+    /// The enumerable is read once, at construction, so later changes to it do not reach the
+    /// native sequence, and Dispose releases the very pre-tokenizers that were serialized.
     /// </summary>
     public Squence(
         IEnumerable<PreTokenizer> preTokenizers
     ) : base
     (new()
     {
-        Sequence = preTokenizers.ToSequence()
+        Sequence = (preTokenizers = preTokenizers.ToArray()).ToSequence()
     })
     {
         PreTokenizers = preTokenizers;
