@@ -1,10 +1,7 @@
 using Google.Protobuf;
-using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
-using Google.Protobuf.WellKnownTypes;
 using System;
 using System.Diagnostics;
-using System.Net.Http.Headers;
 
 namespace Tokenizers.HuggingFace.Tokenizer.Padding;
 
@@ -337,7 +334,7 @@ public sealed class PaddingParams : IMessage<PaddingParams>, IMessage, IEquatabl
     [DebuggerNonUserCode]
     public void ClearPadToken()
     {
-        this.padToken_ = (string) null;
+        this.padToken_ = null;
     }
 
     [DebuggerNonUserCode]
@@ -367,44 +364,44 @@ public sealed class PaddingParams : IMessage<PaddingParams>, IMessage, IEquatabl
             return false;
         if (this.PadToken != other.PadToken)
             return false;
-        return object.Equals((object) this._unknownFields, (object) other._unknownFields);
+        return object.Equals(this._unknownFields, other._unknownFields);
     }
 
     [DebuggerNonUserCode]
     public override int GetHashCode()
     {
         // Only set fields and unknown fields are mixed into the hash, by XOR starting from 1.
-        int num = 1;
+        int hash = 1;
         if (this.HasStrategy)
-            num ^= this.Strategy.GetHashCode();
+            hash ^= this.Strategy.GetHashCode();
         if (this.HasFixedLen)
-            num ^= this.FixedLen.GetHashCode();
+            hash ^= this.FixedLen.GetHashCode();
         if (this.HasDirection)
-            num ^= this.Direction.GetHashCode();
+            hash ^= this.Direction.GetHashCode();
         if (this.HasPadToMultipleOf)
-            num ^= this.PadToMultipleOf.GetHashCode();
+            hash ^= this.PadToMultipleOf.GetHashCode();
         if (this.HasPadId)
-            num ^= this.PadId.GetHashCode();
+            hash ^= this.PadId.GetHashCode();
         if (this.HasPadTypeId)
-            num ^= this.PadTypeId.GetHashCode();
+            hash ^= this.PadTypeId.GetHashCode();
         if (this.HasPadToken)
-            num ^= this.PadToken.GetHashCode();
+            hash ^= this.PadToken.GetHashCode();
         if (this._unknownFields != null)
-            num ^= ((object) this._unknownFields).GetHashCode();
-        return num;
+            hash ^= this._unknownFields.GetHashCode();
+        return hash;
     }
 
     [DebuggerNonUserCode]
     public override string ToString()
     {
-        return JsonFormatter.ToDiagnosticString((IMessage) this);
+        return JsonFormatter.ToDiagnosticString(this);
     }
 
     [DebuggerNonUserCode]
     public void WriteTo(CodedOutputStream output)
     {
         // The library routes this through InternalWriteTo below.
-        output.WriteRawMessage((IMessage) this);
+        output.WriteRawMessage(this);
     }
 
     [DebuggerNonUserCode]
@@ -513,23 +510,23 @@ public sealed class PaddingParams : IMessage<PaddingParams>, IMessage, IEquatabl
     {
         // The library drives InternalMergeFrom below, so reading into an existing instance merges
         // rather than resets it.
-        input.ReadRawMessage((IMessage) this);
+        input.ReadRawMessage(this);
     }
 
     [DebuggerNonUserCode]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
+        uint tag;
         // A zero tag means the input is exhausted.
-        while ((num = input.ReadTag()) != 0U)
+        while ((tag = input.ReadTag()) != 0U)
         {
             // Wire type 4 is an end-group tag. Returning here leaves it for the enclosing group's
             // parser to check.
-            if ((num & 7U) == 4U)
+            if ((tag & 7U) == 4U)
                 return;
             // When a field appears more than once, the setter call for each occurrence overwrites
             // the previous one, so the last value wins.
-            switch (num)
+            switch (tag)
             {
                 case 8:
                     // The enum number is cast as read, so values outside PaddingStrategy are kept
