@@ -31,7 +31,7 @@ public class PipelineString : Internal.ForeignInstance
     {
         // The native call fills a SplitResult whose Tokens, and when requested Offsets, line up by
         // index.
-        var i = MethodArgsResult(
+        var result = MethodArgsResult(
             PipelineStringForeignFunctions.get_splits,
             InstancePtr,
             new SplitParams()
@@ -46,12 +46,12 @@ public class PipelineString : Internal.ForeignInstance
         // Without offsets every token is paired with null; with offsets Zip stops at the shorter
         // list, so a count mismatch drops trailing tokens.
         return !includeOffsets
-            ? i.Tokens.Select(t => (t, ((ulong, ulong)?)default))
-            : i.Tokens.Zip(i.Offsets).Select(Func);
+            ? result.Tokens.Select(t => (t, ((ulong, ulong)?)default))
+            : result.Tokens.Zip(result.Offsets).Select(WithOffset);
 
         // Turns the protobuf Offsets message into a (Start, End) tuple.
-        static (string, (ulong, ulong)?) Func((string token, Tokenizer.Offsets offset) io)
-            => (io.token, (io.offset.Start, io.offset.End));
+        static (string, (ulong, ulong)?) WithOffset((string token, Tokenizer.Offsets offset) split)
+            => (split.token, (split.offset.Start, split.offset.End));
     }
 
 
